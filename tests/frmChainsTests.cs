@@ -22,6 +22,9 @@ namespace Anno_2070_Assistant {
             return form;
         }
 
+        /// <summary>
+        /// Picks the chain in the chain list, as the user does
+        /// </summary>
         private static void Pick(Form form, string chain) {
             ComboBox chains = Find<ComboBox>(form, "cmbChains");
             chains.SelectedIndex = chains.Items.IndexOf(chain);
