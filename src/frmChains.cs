@@ -171,6 +171,17 @@ namespace Anno_2070_Assistant {
         private void ClearIcons() {
             // Slots 1 to 6 form the top row and 7 to 10 the second row. The form can hold at most
             // ten icons and nine signs, and each Display method fills slots from the left.
+            // Each image came from its own Image.FromFile, so it is disposed before it is dropped.
+            imgProduction1.Image?.Dispose();
+            imgProduction2.Image?.Dispose();
+            imgProduction3.Image?.Dispose();
+            imgProduction4.Image?.Dispose();
+            imgProduction5.Image?.Dispose();
+            imgProduction6.Image?.Dispose();
+            imgProduction7.Image?.Dispose();
+            imgProduction8.Image?.Dispose();
+            imgProduction9.Image?.Dispose();
+            imgProduction10.Image?.Dispose();
             imgProduction1.Image = null;
             imgProduction2.Image = null;
             imgProduction3.Image = null;
