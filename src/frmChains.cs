@@ -95,7 +95,7 @@ namespace Anno_2070_Assistant {
                 // This path is relative to the process's current working directory, not the
                 // executable's folder. Every file name in DisplayEcoChain is appended to it
                 // directly, so it must end with a slash.
-                directory = "./img/production/ecos/";
+                directory = defaultDirectory + "ecos/";
             }
         }
 
@@ -110,7 +110,7 @@ namespace Anno_2070_Assistant {
                 cmbChains.Items.AddRange(tycoonChains);
                 // The tycoon images are looked up under this folder. Names shared with the eco
                 // list therefore load different files.
-                directory = "./img/production/tycoons/";
+                directory = defaultDirectory + "tycoons/";
             }
 
         }
@@ -125,7 +125,7 @@ namespace Anno_2070_Assistant {
                 ClearAll();
                 cmbChains.Items.AddRange(techChains);
                 // The tech images are looked up under this folder.
-                directory = "./img/production/techs/";
+                directory = defaultDirectory + "techs/";
             }
         }
 
